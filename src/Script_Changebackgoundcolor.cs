@@ -5,6 +5,9 @@ using UnityEngine;
 [Serializable]
 public partial class changebackgoundcolor : MonoBehaviour
 {
+    public UnityEngine.Color bgColor;
+    public bool blooping;
+
     public changebackgoundcolor()
     {
         blooping = true;
