@@ -1,3 +1,1 @@
-o=$(dotnet run -- 1600)
-c=$(echo "$o" | sed -n 's/^bgColor: //p')
-[ $(echo "$c" | wc -l) = 2 ] && [ "$(echo "$c" | tail -1)" = "$(echo "$o" | sed -n 's/^camera: //p')" ] && echo '1 passed, 0 failed'
+dotnet run -- 2251 | awk -F'[=,}]' '/: Color/{n++;for(i=2;i<9;i+=2){d=s[i]/2-$i;e+=(n>2)*d*d;s[i]+=$i}}END{exit n!=3||e>1e-4}' && echo '1 passed, 0 failed'

@@ -31,7 +31,7 @@ public partial class changebackgoundcolor : MonoBehaviour
             UnityEngine.Color currentColor = UnityEngine.Camera.main.backgroundColor;
             while (t < 30)
             {
-                UnityEngine.Camera.main.backgroundColor = UnityEngine.Color.Lerp(currentColor, bgColor, t);
+                UnityEngine.Camera.main.backgroundColor = UnityEngine.Color.Lerp(currentColor, bgColor, t / 30);
                 yield return null;
                 t += Time.deltaTime;
             }
